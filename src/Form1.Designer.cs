@@ -2,6 +2,702 @@ namespace WindowsFormsApplication1
 {
     partial class Form1
     {
+        private void InitializeComponent()
+        {
+            this.InitializeComponentPart1();
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+        }
+
+        private void InitializeComponentPart1()
+        {
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.textBox1401 = new System.Windows.Forms.TextBox();
+            this.textBox1415 = new System.Windows.Forms.TextBox();
+            this.textBox1414 = new System.Windows.Forms.TextBox();
+            this.textBox1413 = new System.Windows.Forms.TextBox();
+            this.textBox1412 = new System.Windows.Forms.TextBox();
+            this.textBox1411 = new System.Windows.Forms.TextBox();
+            this.textBox1410 = new System.Windows.Forms.TextBox();
+            this.textBox1409 = new System.Windows.Forms.TextBox();
+            this.textBox1408 = new System.Windows.Forms.TextBox();
+            this.textBox1407 = new System.Windows.Forms.TextBox();
+            this.textBox1406 = new System.Windows.Forms.TextBox();
+            this.textBox1405 = new System.Windows.Forms.TextBox();
+            this.textBox1404 = new System.Windows.Forms.TextBox();
+            this.textBox1403 = new System.Windows.Forms.TextBox();
+            this.textBox1402 = new System.Windows.Forms.TextBox();
+            this.textBox1301 = new System.Windows.Forms.TextBox();
+            this.textBox1315 = new System.Windows.Forms.TextBox();
+            this.textBox1314 = new System.Windows.Forms.TextBox();
+            this.textBox1313 = new System.Windows.Forms.TextBox();
+            this.textBox1312 = new System.Windows.Forms.TextBox();
+            this.textBox1311 = new System.Windows.Forms.TextBox();
+            this.textBox1310 = new System.Windows.Forms.TextBox();
+            this.textBox1309 = new System.Windows.Forms.TextBox();
+            this.textBox1308 = new System.Windows.Forms.TextBox();
+            this.textBox1307 = new System.Windows.Forms.TextBox();
+            this.textBox1306 = new System.Windows.Forms.TextBox();
+            this.textBox1305 = new System.Windows.Forms.TextBox();
+            this.textBox1304 = new System.Windows.Forms.TextBox();
+            this.textBox1303 = new System.Windows.Forms.TextBox();
+            this.textBox1302 = new System.Windows.Forms.TextBox();
+            this.textBox1201 = new System.Windows.Forms.TextBox();
+            this.textBox1215 = new System.Windows.Forms.TextBox();
+            this.textBox1214 = new System.Windows.Forms.TextBox();
+            this.textBox1213 = new System.Windows.Forms.TextBox();
+            this.textBox1212 = new System.Windows.Forms.TextBox();
+            this.textBox1211 = new System.Windows.Forms.TextBox();
+            this.textBox1210 = new System.Windows.Forms.TextBox();
+            this.textBox1209 = new System.Windows.Forms.TextBox();
+            this.textBox1208 = new System.Windows.Forms.TextBox();
+            this.textBox1207 = new System.Windows.Forms.TextBox();
+            this.textBox1206 = new System.Windows.Forms.TextBox();
+            this.textBox1205 = new System.Windows.Forms.TextBox();
+            this.textBox1204 = new System.Windows.Forms.TextBox();
+            this.textBox1203 = new System.Windows.Forms.TextBox();
+            this.textBox1202 = new System.Windows.Forms.TextBox();
+            this.textBox1101 = new System.Windows.Forms.TextBox();
+            this.textBox1115 = new System.Windows.Forms.TextBox();
+            this.textBox1114 = new System.Windows.Forms.TextBox();
+            this.textBox1113 = new System.Windows.Forms.TextBox();
+            this.textBox1112 = new System.Windows.Forms.TextBox();
+            this.textBox1111 = new System.Windows.Forms.TextBox();
+            this.textBox1110 = new System.Windows.Forms.TextBox();
+            this.textBox1109 = new System.Windows.Forms.TextBox();
+            this.textBox1108 = new System.Windows.Forms.TextBox();
+            this.textBox1107 = new System.Windows.Forms.TextBox();
+            this.textBox1106 = new System.Windows.Forms.TextBox();
+            this.textBox1105 = new System.Windows.Forms.TextBox();
+            this.textBox1104 = new System.Windows.Forms.TextBox();
+            this.textBox1103 = new System.Windows.Forms.TextBox();
+            this.textBox1102 = new System.Windows.Forms.TextBox();
+            this.textBox1015 = new System.Windows.Forms.TextBox();
+            this.textBox1014 = new System.Windows.Forms.TextBox();
+            this.textBox1013 = new System.Windows.Forms.TextBox();
+            this.textBox1012 = new System.Windows.Forms.TextBox();
+            this.textBox1011 = new System.Windows.Forms.TextBox();
+            this.textBox1010 = new System.Windows.Forms.TextBox();
+            this.textBox1009 = new System.Windows.Forms.TextBox();
+            this.textBox1008 = new System.Windows.Forms.TextBox();
+            this.textBox1007 = new System.Windows.Forms.TextBox();
+            this.textBox1006 = new System.Windows.Forms.TextBox();
+            this.textBox1005 = new System.Windows.Forms.TextBox();
+            this.textBox1004 = new System.Windows.Forms.TextBox();
+            this.textBox1003 = new System.Windows.Forms.TextBox();
+            this.textBox1002 = new System.Windows.Forms.TextBox();
+            this.textBox1001 = new System.Windows.Forms.TextBox();
+            this.textBox0901 = new System.Windows.Forms.TextBox();
+            this.textBox0915 = new System.Windows.Forms.TextBox();
+            this.textBox0914 = new System.Windows.Forms.TextBox();
+            this.textBox0913 = new System.Windows.Forms.TextBox();
+            this.textBox0912 = new System.Windows.Forms.TextBox();
+            this.textBox0911 = new System.Windows.Forms.TextBox();
+            this.textBox0910 = new System.Windows.Forms.TextBox();
+            this.textBox0909 = new System.Windows.Forms.TextBox();
+            this.textBox0908 = new System.Windows.Forms.TextBox();
+            this.textBox0907 = new System.Windows.Forms.TextBox();
+            this.textBox0906 = new System.Windows.Forms.TextBox();
+            this.textBox0905 = new System.Windows.Forms.TextBox();
+            this.textBox0904 = new System.Windows.Forms.TextBox();
+            this.textBox0903 = new System.Windows.Forms.TextBox();
+            this.textBox0902 = new System.Windows.Forms.TextBox();
+            this.textBox0801 = new System.Windows.Forms.TextBox();
+            this.textBox0815 = new System.Windows.Forms.TextBox();
+            this.textBox0814 = new System.Windows.Forms.TextBox();
+            this.textBox0813 = new System.Windows.Forms.TextBox();
+            this.textBox0812 = new System.Windows.Forms.TextBox();
+            this.textBox0811 = new System.Windows.Forms.TextBox();
+            this.textBox0810 = new System.Windows.Forms.TextBox();
+            this.textBox0809 = new System.Windows.Forms.TextBox();
+            this.textBox0808 = new System.Windows.Forms.TextBox();
+            this.textBox0807 = new System.Windows.Forms.TextBox();
+            this.textBox0806 = new System.Windows.Forms.TextBox();
+            this.textBox0805 = new System.Windows.Forms.TextBox();
+            this.textBox0804 = new System.Windows.Forms.TextBox();
+            this.textBox0803 = new System.Windows.Forms.TextBox();
+            this.textBox0802 = new System.Windows.Forms.TextBox();
+            this.textBox0701 = new System.Windows.Forms.TextBox();
+            this.textBox0715 = new System.Windows.Forms.TextBox();
+            this.textBox0714 = new System.Windows.Forms.TextBox();
+            this.textBox0713 = new System.Windows.Forms.TextBox();
+            this.textBox0712 = new System.Windows.Forms.TextBox();
+            this.textBox0711 = new System.Windows.Forms.TextBox();
+            this.textBox0710 = new System.Windows.Forms.TextBox();
+            this.textBox0709 = new System.Windows.Forms.TextBox();
+            this.textBox0708 = new System.Windows.Forms.TextBox();
+            this.textBox0707 = new System.Windows.Forms.TextBox();
+            this.textBox0706 = new System.Windows.Forms.TextBox();
+            this.textBox0705 = new System.Windows.Forms.TextBox();
+            this.textBox0704 = new System.Windows.Forms.TextBox();
+            this.textBox0703 = new System.Windows.Forms.TextBox();
+            this.textBox0702 = new System.Windows.Forms.TextBox();
+            this.textBox0601 = new System.Windows.Forms.TextBox();
+            this.textBox0615 = new System.Windows.Forms.TextBox();
+            this.textBox0614 = new System.Windows.Forms.TextBox();
+            this.textBox0613 = new System.Windows.Forms.TextBox();
+            this.textBox0612 = new System.Windows.Forms.TextBox();
+            this.textBox0611 = new System.Windows.Forms.TextBox();
+            this.textBox0610 = new System.Windows.Forms.TextBox();
+            this.textBox0609 = new System.Windows.Forms.TextBox();
+            this.textBox0608 = new System.Windows.Forms.TextBox();
+            this.textBox0607 = new System.Windows.Forms.TextBox();
+            this.textBox0606 = new System.Windows.Forms.TextBox();
+            this.textBox0605 = new System.Windows.Forms.TextBox();
+            this.textBox0604 = new System.Windows.Forms.TextBox();
+            this.textBox0603 = new System.Windows.Forms.TextBox();
+            this.textBox0602 = new System.Windows.Forms.TextBox();
+            this.textBox0501 = new System.Windows.Forms.TextBox();
+            this.textBox0515 = new System.Windows.Forms.TextBox();
+            this.textBox0514 = new System.Windows.Forms.TextBox();
+            this.textBox0513 = new System.Windows.Forms.TextBox();
+            this.textBox0512 = new System.Windows.Forms.TextBox();
+            this.textBox0511 = new System.Windows.Forms.TextBox();
+            this.textBox0510 = new System.Windows.Forms.TextBox();
+            this.textBox0509 = new System.Windows.Forms.TextBox();
+            this.textBox0508 = new System.Windows.Forms.TextBox();
+            this.textBox0507 = new System.Windows.Forms.TextBox();
+            this.textBox0506 = new System.Windows.Forms.TextBox();
+            this.textBox0505 = new System.Windows.Forms.TextBox();
+            this.textBox0504 = new System.Windows.Forms.TextBox();
+            this.textBox0503 = new System.Windows.Forms.TextBox();
+            this.textBox0502 = new System.Windows.Forms.TextBox();
+            this.textBox0401 = new System.Windows.Forms.TextBox();
+            this.textBox0415 = new System.Windows.Forms.TextBox();
+            this.textBox0414 = new System.Windows.Forms.TextBox();
+            this.textBox0413 = new System.Windows.Forms.TextBox();
+            this.textBox0412 = new System.Windows.Forms.TextBox();
+            this.textBox0411 = new System.Windows.Forms.TextBox();
+            this.textBox0410 = new System.Windows.Forms.TextBox();
+            this.textBox0409 = new System.Windows.Forms.TextBox();
+            this.textBox0408 = new System.Windows.Forms.TextBox();
+            this.textBox0407 = new System.Windows.Forms.TextBox();
+            this.textBox0406 = new System.Windows.Forms.TextBox();
+            this.textBox0405 = new System.Windows.Forms.TextBox();
+            this.textBox0404 = new System.Windows.Forms.TextBox();
+            this.textBox0403 = new System.Windows.Forms.TextBox();
+            this.textBox0402 = new System.Windows.Forms.TextBox();
+            this.textBox0315 = new System.Windows.Forms.TextBox();
+            this.textBox0314 = new System.Windows.Forms.TextBox();
+            this.textBox0313 = new System.Windows.Forms.TextBox();
+            this.textBox0312 = new System.Windows.Forms.TextBox();
+            this.textBox0311 = new System.Windows.Forms.TextBox();
+            this.textBox0310 = new System.Windows.Forms.TextBox();
+            this.textBox0309 = new System.Windows.Forms.TextBox();
+            this.textBox0308 = new System.Windows.Forms.TextBox();
+            this.textBox0307 = new System.Windows.Forms.TextBox();
+            this.textBox0306 = new System.Windows.Forms.TextBox();
+            this.textBox0305 = new System.Windows.Forms.TextBox();
+            this.textBox0304 = new System.Windows.Forms.TextBox();
+            this.textBox0303 = new System.Windows.Forms.TextBox();
+            this.textBox0302 = new System.Windows.Forms.TextBox();
+            this.textBox0301 = new System.Windows.Forms.TextBox();
+            this.textBox0201 = new System.Windows.Forms.TextBox();
+            this.textBox0215 = new System.Windows.Forms.TextBox();
+            this.textBox0214 = new System.Windows.Forms.TextBox();
+            this.textBox0213 = new System.Windows.Forms.TextBox();
+            this.textBox0212 = new System.Windows.Forms.TextBox();
+            this.textBox0211 = new System.Windows.Forms.TextBox();
+            this.textBox0210 = new System.Windows.Forms.TextBox();
+            this.textBox0209 = new System.Windows.Forms.TextBox();
+            this.textBox0208 = new System.Windows.Forms.TextBox();
+            this.textBox0207 = new System.Windows.Forms.TextBox();
+            this.textBox0206 = new System.Windows.Forms.TextBox();
+            this.textBox0205 = new System.Windows.Forms.TextBox();
+            this.textBox0204 = new System.Windows.Forms.TextBox();
+            this.textBox0203 = new System.Windows.Forms.TextBox();
+            this.textBox0202 = new System.Windows.Forms.TextBox();
+            this.textBox0115 = new System.Windows.Forms.TextBox();
+            this.textBox0114 = new System.Windows.Forms.TextBox();
+            this.textBox0113 = new System.Windows.Forms.TextBox();
+            this.textBox0112 = new System.Windows.Forms.TextBox();
+            this.textBox0111 = new System.Windows.Forms.TextBox();
+            this.textBox0110 = new System.Windows.Forms.TextBox();
+            this.textBox0109 = new System.Windows.Forms.TextBox();
+            this.textBox0108 = new System.Windows.Forms.TextBox();
+            this.textBox0107 = new System.Windows.Forms.TextBox();
+            this.textBox0106 = new System.Windows.Forms.TextBox();
+            this.textBox0105 = new System.Windows.Forms.TextBox();
+            this.textBox0104 = new System.Windows.Forms.TextBox();
+            this.textBox0103 = new System.Windows.Forms.TextBox();
+            this.textBox0102 = new System.Windows.Forms.TextBox();
+            this.textBox0101 = new System.Windows.Forms.TextBox();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.button12 = new System.Windows.Forms.Button();
+            this.trafficlabel = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.Arduino_comboBox1 = new System.Windows.Forms.ComboBox();
+            this.UploadCounterLabel = new System.Windows.Forms.Label();
+            this.UploadCheckBox1 = new System.Windows.Forms.CheckBox();
+            this.InvReadUIDBut = new System.Windows.Forms.Button();
+            this.buttonWriteTest = new System.Windows.Forms.Button();
+            this.EventName = new System.Windows.Forms.TextBox();
+            this.BoardDif = new System.Windows.Forms.TextBox();
+            this.BoardTextBoxLetters = new System.Windows.Forms.TextBox();
+            this.ScoreBoxN = new System.Windows.Forms.TextBox();
+            this.button11 = new System.Windows.Forms.Button();
+            this.LetterstextBox = new System.Windows.Forms.TextBox();
+            this.TextBoxOutput = new System.Windows.Forms.TextBox();
+            this.button2 = new System.Windows.Forms.Button();
+            this.RackSouthTextBox = new System.Windows.Forms.TextBox();
+            this.button9 = new System.Windows.Forms.Button();
+            this.Racknorthtextbox1 = new System.Windows.Forms.TextBox();
+            this.button1 = new System.Windows.Forms.Button();
+            this.boardtextbox = new System.Windows.Forms.TextBox();
+            this.button8 = new System.Windows.Forms.Button();
+            this.buttonBitwise_ID = new System.Windows.Forms.Button();
+            this.button7 = new System.Windows.Forms.Button();
+            this.PPPtoArduinobut1 = new System.Windows.Forms.Button();
+            this.button6 = new System.Windows.Forms.Button();
+            this.BUTTON_ONOFF = new System.Windows.Forms.Button();
+            this.button5 = new System.Windows.Forms.Button();
+            this.Connectbutton2 = new System.Windows.Forms.Button();
+            this.button4 = new System.Windows.Forms.Button();
+            this.TxOnButton = new System.Windows.Forms.Button();
+            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.TxOffButton = new System.Windows.Forms.Button();
+            this.button3 = new System.Windows.Forms.Button();
+            this.ReadACbutton = new System.Windows.Forms.Button();
+            this.Button10 = new System.Windows.Forms.Button();
+            this.buttonInv1Slot = new System.Windows.Forms.Button();
+            this.buttonReadBlock = new System.Windows.Forms.Button();
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            this.SuspendLayout();
+            //
+            // TextBoxOutput
+            //
+            this.TextBoxOutput.Location = new System.Drawing.Point(720, 160);
+            this.TextBoxOutput.Multiline = true;
+            this.TextBoxOutput.Name = "TextBoxOutput";
+            this.TextBoxOutput.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.TextBoxOutput.Size = new System.Drawing.Size(255, 170);
+            this.TextBoxOutput.TabIndex = 2;
+            //
+            // button2
+            //
+            this.button2.Location = new System.Drawing.Point(113, 600);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(99, 31);
+            this.button2.TabIndex = 3;
+            this.button2.Text = "button2";
+            //
+            // RackSouthTextBox
+            //
+            this.RackSouthTextBox.Location = new System.Drawing.Point(8, 690);
+            this.RackSouthTextBox.Name = "RackSouthTextBox";
+            this.RackSouthTextBox.Size = new System.Drawing.Size(100, 20);
+            this.RackSouthTextBox.TabIndex = 4;
+            //
+            // button9
+            //
+            this.button9.Location = new System.Drawing.Point(848, 600);
+            this.button9.Name = "button9";
+            this.button9.Size = new System.Drawing.Size(99, 31);
+            this.button9.TabIndex = 5;
+            this.button9.Text = "button9";
+            //
+            // Racknorthtextbox1
+            //
+            this.Racknorthtextbox1.Location = new System.Drawing.Point(113, 690);
+            this.Racknorthtextbox1.Name = "Racknorthtextbox1";
+            this.Racknorthtextbox1.Size = new System.Drawing.Size(100, 20);
+            this.Racknorthtextbox1.TabIndex = 6;
+            //
+            // button1
+            //
+            this.button1.Location = new System.Drawing.Point(8, 600);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(99, 31);
+            this.button1.TabIndex = 7;
+            this.button1.Text = "button1";
+            //
+            // boardtextbox
+            //
+            this.boardtextbox.Location = new System.Drawing.Point(218, 690);
+            this.boardtextbox.Name = "boardtextbox";
+            this.boardtextbox.Size = new System.Drawing.Size(100, 20);
+            this.boardtextbox.TabIndex = 8;
+            //
+            // button8
+            //
+            this.button8.Location = new System.Drawing.Point(743, 600);
+            this.button8.Name = "button8";
+            this.button8.Size = new System.Drawing.Size(99, 31);
+            this.button8.TabIndex = 9;
+            this.button8.Text = "button8";
+            //
+            // buttonBitwise_ID
+            //
+            this.buttonBitwise_ID.Location = new System.Drawing.Point(8, 640);
+            this.buttonBitwise_ID.Name = "buttonBitwise_ID";
+            this.buttonBitwise_ID.Size = new System.Drawing.Size(99, 31);
+            this.buttonBitwise_ID.TabIndex = 10;
+            this.buttonBitwise_ID.Text = "buttonBitwise_ID";
+            //
+            // button7
+            //
+            this.button7.Location = new System.Drawing.Point(638, 600);
+            this.button7.Name = "button7";
+            this.button7.Size = new System.Drawing.Size(99, 31);
+            this.button7.TabIndex = 11;
+            this.button7.Text = "button7";
+            //
+            // PPPtoArduinobut1
+            //
+            this.PPPtoArduinobut1.Location = new System.Drawing.Point(113, 640);
+            this.PPPtoArduinobut1.Name = "PPPtoArduinobut1";
+            this.PPPtoArduinobut1.Size = new System.Drawing.Size(99, 31);
+            this.PPPtoArduinobut1.TabIndex = 12;
+            this.PPPtoArduinobut1.Text = "PPPtoArduinobut1";
+            //
+            // button6
+            //
+            this.button6.Location = new System.Drawing.Point(533, 600);
+            this.button6.Name = "button6";
+            this.button6.Size = new System.Drawing.Size(99, 31);
+            this.button6.TabIndex = 13;
+            this.button6.Text = "button6";
+            //
+            // BUTTON_ONOFF
+            //
+            this.BUTTON_ONOFF.Location = new System.Drawing.Point(218, 640);
+            this.BUTTON_ONOFF.Name = "BUTTON_ONOFF";
+            this.BUTTON_ONOFF.Size = new System.Drawing.Size(99, 31);
+            this.BUTTON_ONOFF.TabIndex = 14;
+            this.BUTTON_ONOFF.Text = "BUTTON_ONOFF";
+            //
+            // button5
+            //
+            this.button5.Location = new System.Drawing.Point(428, 600);
+            this.button5.Name = "button5";
+            this.button5.Size = new System.Drawing.Size(99, 31);
+            this.button5.TabIndex = 15;
+            this.button5.Text = "button5";
+            //
+            // Connectbutton2
+            //
+            this.Connectbutton2.Location = new System.Drawing.Point(323, 640);
+            this.Connectbutton2.Name = "Connectbutton2";
+            this.Connectbutton2.Size = new System.Drawing.Size(99, 31);
+            this.Connectbutton2.TabIndex = 16;
+            this.Connectbutton2.Text = "Connectbutton2";
+            //
+            // button4
+            //
+            this.button4.Location = new System.Drawing.Point(323, 600);
+            this.button4.Name = "button4";
+            this.button4.Size = new System.Drawing.Size(99, 31);
+            this.button4.TabIndex = 17;
+            this.button4.Text = "button4";
+            //
+            // TxOnButton
+            //
+            this.TxOnButton.Location = new System.Drawing.Point(428, 640);
+            this.TxOnButton.Name = "TxOnButton";
+            this.TxOnButton.Size = new System.Drawing.Size(99, 31);
+            this.TxOnButton.TabIndex = 18;
+            this.TxOnButton.Text = "TxOnButton";
+            //
+            // comboBox1
+            //
+            this.comboBox1.Location = new System.Drawing.Point(953, 645);
+            this.comboBox1.Name = "comboBox1";
+            this.comboBox1.Size = new System.Drawing.Size(121, 21);
+            this.comboBox1.TabIndex = 19;
+            //
+            // TxOffButton
+            //
+            this.TxOffButton.Location = new System.Drawing.Point(533, 640);
+            this.TxOffButton.Name = "TxOffButton";
+            this.TxOffButton.Size = new System.Drawing.Size(99, 31);
+            this.TxOffButton.TabIndex = 20;
+            this.TxOffButton.Text = "TxOffButton";
+            //
+            // button3
+            //
+            this.button3.Location = new System.Drawing.Point(218, 600);
+            this.button3.Name = "button3";
+            this.button3.Size = new System.Drawing.Size(99, 31);
+            this.button3.TabIndex = 21;
+            this.button3.Text = "button3";
+            //
+            // ReadACbutton
+            //
+            this.ReadACbutton.Location = new System.Drawing.Point(638, 640);
+            this.ReadACbutton.Name = "ReadACbutton";
+            this.ReadACbutton.Size = new System.Drawing.Size(99, 31);
+            this.ReadACbutton.TabIndex = 22;
+            this.ReadACbutton.Text = "ReadACbutton";
+            //
+            // Button10
+            //
+            this.Button10.Location = new System.Drawing.Point(953, 600);
+            this.Button10.Name = "Button10";
+            this.Button10.Size = new System.Drawing.Size(99, 31);
+            this.Button10.TabIndex = 23;
+            this.Button10.Text = "Button10";
+            //
+            // buttonInv1Slot
+            //
+            this.buttonInv1Slot.Location = new System.Drawing.Point(743, 640);
+            this.buttonInv1Slot.Name = "buttonInv1Slot";
+            this.buttonInv1Slot.Size = new System.Drawing.Size(99, 31);
+            this.buttonInv1Slot.TabIndex = 24;
+            this.buttonInv1Slot.Text = "buttonInv1Slot";
+            //
+            // buttonReadBlock
+            //
+            this.buttonReadBlock.Location = new System.Drawing.Point(848, 640);
+            this.buttonReadBlock.Name = "buttonReadBlock";
+            this.buttonReadBlock.Size = new System.Drawing.Size(99, 31);
+            this.buttonReadBlock.TabIndex = 25;
+            this.buttonReadBlock.Text = "buttonReadBlock";
+            //
+            // tabControl1
+            //
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Location = new System.Drawing.Point(0, 0);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(1400, 810);
+            this.tabControl1.TabIndex = 0;
+            //
+            // tabPage1
+            //
+            this.tabPage1.Controls.Add(this.textBox1401);
+            this.tabPage1.Controls.Add(this.textBox1415);
+            this.tabPage1.Controls.Add(this.textBox1414);
+            this.tabPage1.Controls.Add(this.textBox1413);
+            this.tabPage1.Controls.Add(this.textBox1412);
+            this.tabPage1.Controls.Add(this.textBox1411);
+            this.tabPage1.Controls.Add(this.textBox1410);
+            this.tabPage1.Controls.Add(this.textBox1409);
+            this.tabPage1.Controls.Add(this.textBox1408);
+            this.tabPage1.Controls.Add(this.textBox1407);
+            this.tabPage1.Controls.Add(this.textBox1406);
+            this.tabPage1.Controls.Add(this.textBox1405);
+            this.tabPage1.Controls.Add(this.textBox1404);
+            this.tabPage1.Controls.Add(this.textBox1403);
+            this.tabPage1.Controls.Add(this.textBox1402);
+            this.tabPage1.Controls.Add(this.textBox1301);
+            this.tabPage1.Controls.Add(this.textBox1315);
+            this.tabPage1.Controls.Add(this.textBox1314);
+            this.tabPage1.Controls.Add(this.textBox1313);
+            this.tabPage1.Controls.Add(this.textBox1312);
+            this.tabPage1.Controls.Add(this.textBox1311);
+            this.tabPage1.Controls.Add(this.textBox1310);
+            this.tabPage1.Controls.Add(this.textBox1309);
+            this.tabPage1.Controls.Add(this.textBox1308);
+            this.tabPage1.Controls.Add(this.textBox1307);
+            this.tabPage1.Controls.Add(this.textBox1306);
+            this.tabPage1.Controls.Add(this.textBox1305);
+            this.tabPage1.Controls.Add(this.textBox1304);
+            this.tabPage1.Controls.Add(this.textBox1303);
+            this.tabPage1.Controls.Add(this.textBox1302);
+            this.tabPage1.Controls.Add(this.textBox1201);
+            this.tabPage1.Controls.Add(this.textBox1215);
+            this.tabPage1.Controls.Add(this.textBox1214);
+            this.tabPage1.Controls.Add(this.textBox1213);
+            this.tabPage1.Controls.Add(this.textBox1212);
+            this.tabPage1.Controls.Add(this.textBox1211);
+            this.tabPage1.Controls.Add(this.textBox1210);
+            this.tabPage1.Controls.Add(this.textBox1209);
+            this.tabPage1.Controls.Add(this.textBox1208);
+            this.tabPage1.Controls.Add(this.textBox1207);
+            this.tabPage1.Controls.Add(this.textBox1206);
+            this.tabPage1.Controls.Add(this.textBox1205);
+            this.tabPage1.Controls.Add(this.textBox1204);
+            this.tabPage1.Controls.Add(this.textBox1203);
+            this.tabPage1.Controls.Add(this.textBox1202);
+            this.tabPage1.Controls.Add(this.textBox1101);
+            this.tabPage1.Controls.Add(this.textBox1115);
+            this.tabPage1.Controls.Add(this.textBox1114);
+            this.tabPage1.Controls.Add(this.textBox1113);
+            this.tabPage1.Controls.Add(this.textBox1112);
+            this.tabPage1.Controls.Add(this.textBox1111);
+            this.tabPage1.Controls.Add(this.textBox1110);
+            this.tabPage1.Controls.Add(this.textBox1109);
+            this.tabPage1.Controls.Add(this.textBox1108);
+            this.tabPage1.Controls.Add(this.textBox1107);
+            this.tabPage1.Controls.Add(this.textBox1106);
+            this.tabPage1.Controls.Add(this.textBox1105);
+            this.tabPage1.Controls.Add(this.textBox1104);
+            this.tabPage1.Controls.Add(this.textBox1103);
+            this.tabPage1.Controls.Add(this.textBox1102);
+            this.tabPage1.Controls.Add(this.textBox1015);
+            this.tabPage1.Controls.Add(this.textBox1014);
+            this.tabPage1.Controls.Add(this.textBox1013);
+            this.tabPage1.Controls.Add(this.textBox1012);
+            this.tabPage1.Controls.Add(this.textBox1011);
+            this.tabPage1.Controls.Add(this.textBox1010);
+            this.tabPage1.Controls.Add(this.textBox1009);
+            this.tabPage1.Controls.Add(this.textBox1008);
+            this.tabPage1.Controls.Add(this.textBox1007);
+            this.tabPage1.Controls.Add(this.textBox1006);
+            this.tabPage1.Controls.Add(this.textBox1005);
+            this.tabPage1.Controls.Add(this.textBox1004);
+            this.tabPage1.Controls.Add(this.textBox1003);
+            this.tabPage1.Controls.Add(this.textBox1002);
+            this.tabPage1.Controls.Add(this.textBox1001);
+            this.tabPage1.Controls.Add(this.textBox0901);
+            this.tabPage1.Controls.Add(this.textBox0915);
+            this.tabPage1.Controls.Add(this.textBox0914);
+            this.tabPage1.Controls.Add(this.textBox0913);
+            this.tabPage1.Controls.Add(this.textBox0912);
+            this.tabPage1.Controls.Add(this.textBox0911);
+            this.tabPage1.Controls.Add(this.textBox0910);
+            this.tabPage1.Controls.Add(this.textBox0909);
+            this.tabPage1.Controls.Add(this.textBox0908);
+            this.tabPage1.Controls.Add(this.textBox0907);
+            this.tabPage1.Controls.Add(this.textBox0906);
+            this.tabPage1.Controls.Add(this.textBox0905);
+            this.tabPage1.Controls.Add(this.textBox0904);
+            this.tabPage1.Controls.Add(this.textBox0903);
+            this.tabPage1.Controls.Add(this.textBox0902);
+            this.tabPage1.Controls.Add(this.textBox0801);
+            this.tabPage1.Controls.Add(this.textBox0815);
+            this.tabPage1.Controls.Add(this.textBox0814);
+            this.tabPage1.Controls.Add(this.textBox0813);
+            this.tabPage1.Controls.Add(this.textBox0812);
+            this.tabPage1.Controls.Add(this.textBox0811);
+            this.tabPage1.Controls.Add(this.textBox0810);
+            this.tabPage1.Controls.Add(this.textBox0809);
+            this.tabPage1.Controls.Add(this.textBox0808);
+            this.tabPage1.Controls.Add(this.textBox0807);
+            this.tabPage1.Controls.Add(this.textBox0806);
+            this.tabPage1.Controls.Add(this.textBox0805);
+            this.tabPage1.Controls.Add(this.textBox0804);
+            this.tabPage1.Controls.Add(this.textBox0803);
+            this.tabPage1.Controls.Add(this.textBox0802);
+            this.tabPage1.Controls.Add(this.textBox0701);
+            this.tabPage1.Controls.Add(this.textBox0715);
+            this.tabPage1.Controls.Add(this.textBox0714);
+            this.tabPage1.Controls.Add(this.textBox0713);
+            this.tabPage1.Controls.Add(this.textBox0712);
+            this.tabPage1.Controls.Add(this.textBox0711);
+            this.tabPage1.Controls.Add(this.textBox0710);
+            this.tabPage1.Controls.Add(this.textBox0709);
+            this.tabPage1.Controls.Add(this.textBox0708);
+            this.tabPage1.Controls.Add(this.textBox0707);
+            this.tabPage1.Controls.Add(this.textBox0706);
+            this.tabPage1.Controls.Add(this.textBox0705);
+            this.tabPage1.Controls.Add(this.textBox0704);
+            this.tabPage1.Controls.Add(this.textBox0703);
+            this.tabPage1.Controls.Add(this.textBox0702);
+            this.tabPage1.Controls.Add(this.textBox0601);
+            this.tabPage1.Controls.Add(this.textBox0615);
+            this.tabPage1.Controls.Add(this.textBox0614);
+            this.tabPage1.Controls.Add(this.textBox0613);
+            this.tabPage1.Controls.Add(this.textBox0612);
+            this.tabPage1.Controls.Add(this.textBox0611);
+            this.tabPage1.Controls.Add(this.textBox0610);
+            this.tabPage1.Controls.Add(this.textBox0609);
+            this.tabPage1.Controls.Add(this.textBox0608);
+            this.tabPage1.Controls.Add(this.textBox0607);
+            this.tabPage1.Controls.Add(this.textBox0606);
+            this.tabPage1.Controls.Add(this.textBox0605);
+            this.tabPage1.Controls.Add(this.textBox0604);
+            this.tabPage1.Controls.Add(this.textBox0603);
+            this.tabPage1.Controls.Add(this.textBox0602);
+            this.tabPage1.Controls.Add(this.textBox0501);
+            this.tabPage1.Controls.Add(this.textBox0515);
+            this.tabPage1.Controls.Add(this.textBox0514);
+            this.tabPage1.Controls.Add(this.textBox0513);
+            this.tabPage1.Controls.Add(this.textBox0512);
+            this.tabPage1.Controls.Add(this.textBox0511);
+            this.tabPage1.Controls.Add(this.textBox0510);
+            this.tabPage1.Controls.Add(this.textBox0509);
+            this.tabPage1.Controls.Add(this.textBox0508);
+            this.tabPage1.Controls.Add(this.textBox0507);
+            this.tabPage1.Controls.Add(this.textBox0506);
+            this.tabPage1.Controls.Add(this.textBox0505);
+            this.tabPage1.Controls.Add(this.textBox0504);
+            this.tabPage1.Controls.Add(this.textBox0503);
+            this.tabPage1.Controls.Add(this.textBox0502);
+            this.tabPage1.Controls.Add(this.textBox0401);
+            this.tabPage1.Controls.Add(this.textBox0415);
+            this.tabPage1.Controls.Add(this.textBox0414);
+            this.tabPage1.Controls.Add(this.textBox0413);
+            this.tabPage1.Controls.Add(this.textBox0412);
+            this.tabPage1.Controls.Add(this.textBox0411);
+            this.tabPage1.Controls.Add(this.textBox0410);
+            this.tabPage1.Controls.Add(this.textBox0409);
+            this.tabPage1.Controls.Add(this.textBox0408);
+            this.tabPage1.Controls.Add(this.textBox0407);
+            this.tabPage1.Controls.Add(this.textBox0406);
+            this.tabPage1.Controls.Add(this.textBox0405);
+            this.tabPage1.Controls.Add(this.textBox0404);
+            this.tabPage1.Controls.Add(this.textBox0403);
+            this.tabPage1.Controls.Add(this.textBox0402);
+            this.tabPage1.Controls.Add(this.textBox0315);
+            this.tabPage1.Controls.Add(this.textBox0314);
+            this.tabPage1.Controls.Add(this.textBox0313);
+            this.tabPage1.Controls.Add(this.textBox0312);
+            this.tabPage1.Controls.Add(this.textBox0311);
+            this.tabPage1.Controls.Add(this.textBox0310);
+            this.tabPage1.Controls.Add(this.textBox0309);
+            this.tabPage1.Controls.Add(this.textBox0308);
+            this.tabPage1.Controls.Add(this.textBox0307);
+            this.tabPage1.Controls.Add(this.textBox0306);
+            this.tabPage1.Controls.Add(this.textBox0305);
+            this.tabPage1.Controls.Add(this.textBox0304);
+            this.tabPage1.Controls.Add(this.textBox0303);
+            this.tabPage1.Controls.Add(this.textBox0302);
+            this.tabPage1.Controls.Add(this.textBox0301);
+            this.tabPage1.Controls.Add(this.textBox0201);
+            this.tabPage1.Controls.Add(this.textBox0215);
+            this.tabPage1.Controls.Add(this.textBox0214);
+            this.tabPage1.Controls.Add(this.textBox0213);
+            this.tabPage1.Controls.Add(this.textBox0212);
+            this.tabPage1.Controls.Add(this.textBox0211);
+            this.tabPage1.Controls.Add(this.textBox0210);
+            this.tabPage1.Controls.Add(this.textBox0209);
+            this.tabPage1.Controls.Add(this.textBox0208);
+            this.tabPage1.Controls.Add(this.textBox0207);
+            this.tabPage1.Controls.Add(this.textBox0206);
+            this.tabPage1.Controls.Add(this.textBox0205);
+            this.tabPage1.Controls.Add(this.textBox0204);
+            this.tabPage1.Controls.Add(this.textBox0203);
+            this.tabPage1.Controls.Add(this.textBox0202);
+            this.tabPage1.Controls.Add(this.textBox0115);
+            this.tabPage1.Controls.Add(this.textBox0114);
+            this.tabPage1.Controls.Add(this.textBox0113);
+            this.tabPage1.Controls.Add(this.textBox0112);
+            this.tabPage1.Controls.Add(this.textBox0111);
+            this.tabPage1.Controls.Add(this.textBox0110);
+            this.tabPage1.Controls.Add(this.textBox0109);
+            this.tabPage1.Controls.Add(this.textBox0108);
+            this.tabPage1.Controls.Add(this.textBox0107);
+            this.tabPage1.Controls.Add(this.textBox0106);
+            this.tabPage1.Controls.Add(this.textBox0105);
+            this.tabPage1.Controls.Add(this.textBox0104);
+            this.tabPage1.Controls.Add(this.textBox0103);
+            this.tabPage1.Controls.Add(this.textBox0102);
+            this.tabPage1.Controls.Add(this.textBox0101);
+            this.tabPage1.Location = new System.Drawing.Point(4, 22);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(1392, 784);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "Board";
+            this.tabPage1.UseVisualStyleBackColor = true;
+            //
+            // textBox1401
+            //
+            this.textBox1401.BackColor = System.Drawing.Color.Aquamarine;
+            this.textBox1401.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox1401.Font = new System.Drawing.Font("Microsoft Sans Serif", 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox1401.Location = new System.Drawing.Point(529, 85);
+            this.textBox1401.MinimumSize = new System.Drawing.Size(40, 40);
+            this.textBox1401.Multiline = true;
+        }
+
         private void InitializeComponentPart3()
         {
             this.textBox0911.Size = new System.Drawing.Size(40, 40);
@@ -1206,5 +1902,258 @@ namespace WindowsFormsApplication1
             this.textBox0406.Name = "textBox0406";
             this.textBox0406.Size = new System.Drawing.Size(40, 40);
         }
+
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.TextBox textBox1401;
+        private System.Windows.Forms.TextBox textBox1415;
+        private System.Windows.Forms.TextBox textBox1414;
+        private System.Windows.Forms.TextBox textBox1413;
+        private System.Windows.Forms.TextBox textBox1412;
+        private System.Windows.Forms.TextBox textBox1411;
+        private System.Windows.Forms.TextBox textBox1410;
+        private System.Windows.Forms.TextBox textBox1409;
+        private System.Windows.Forms.TextBox textBox1408;
+        private System.Windows.Forms.TextBox textBox1407;
+        private System.Windows.Forms.TextBox textBox1406;
+        private System.Windows.Forms.TextBox textBox1405;
+        private System.Windows.Forms.TextBox textBox1404;
+        private System.Windows.Forms.TextBox textBox1403;
+        private System.Windows.Forms.TextBox textBox1402;
+        private System.Windows.Forms.TextBox textBox1301;
+        private System.Windows.Forms.TextBox textBox1315;
+        private System.Windows.Forms.TextBox textBox1314;
+        private System.Windows.Forms.TextBox textBox1313;
+        private System.Windows.Forms.TextBox textBox1312;
+        private System.Windows.Forms.TextBox textBox1311;
+        private System.Windows.Forms.TextBox textBox1310;
+        private System.Windows.Forms.TextBox textBox1309;
+        private System.Windows.Forms.TextBox textBox1308;
+        private System.Windows.Forms.TextBox textBox1307;
+        private System.Windows.Forms.TextBox textBox1306;
+        private System.Windows.Forms.TextBox textBox1305;
+        private System.Windows.Forms.TextBox textBox1304;
+        private System.Windows.Forms.TextBox textBox1303;
+        private System.Windows.Forms.TextBox textBox1302;
+        private System.Windows.Forms.TextBox textBox1201;
+        private System.Windows.Forms.TextBox textBox1215;
+        private System.Windows.Forms.TextBox textBox1214;
+        private System.Windows.Forms.TextBox textBox1213;
+        private System.Windows.Forms.TextBox textBox1212;
+        private System.Windows.Forms.TextBox textBox1211;
+        private System.Windows.Forms.TextBox textBox1210;
+        private System.Windows.Forms.TextBox textBox1209;
+        private System.Windows.Forms.TextBox textBox1208;
+        private System.Windows.Forms.TextBox textBox1207;
+        private System.Windows.Forms.TextBox textBox1206;
+        private System.Windows.Forms.TextBox textBox1205;
+        private System.Windows.Forms.TextBox textBox1204;
+        private System.Windows.Forms.TextBox textBox1203;
+        private System.Windows.Forms.TextBox textBox1202;
+        private System.Windows.Forms.TextBox textBox1101;
+        private System.Windows.Forms.TextBox textBox1115;
+        private System.Windows.Forms.TextBox textBox1114;
+        private System.Windows.Forms.TextBox textBox1113;
+        private System.Windows.Forms.TextBox textBox1112;
+        private System.Windows.Forms.TextBox textBox1111;
+        private System.Windows.Forms.TextBox textBox1110;
+        private System.Windows.Forms.TextBox textBox1109;
+        private System.Windows.Forms.TextBox textBox1108;
+        private System.Windows.Forms.TextBox textBox1107;
+        private System.Windows.Forms.TextBox textBox1106;
+        private System.Windows.Forms.TextBox textBox1105;
+        private System.Windows.Forms.TextBox textBox1104;
+        private System.Windows.Forms.TextBox textBox1103;
+        private System.Windows.Forms.TextBox textBox1102;
+        private System.Windows.Forms.TextBox textBox1015;
+        private System.Windows.Forms.TextBox textBox1014;
+        private System.Windows.Forms.TextBox textBox1013;
+        private System.Windows.Forms.TextBox textBox1012;
+        private System.Windows.Forms.TextBox textBox1011;
+        private System.Windows.Forms.TextBox textBox1010;
+        private System.Windows.Forms.TextBox textBox1009;
+        private System.Windows.Forms.TextBox textBox1008;
+        private System.Windows.Forms.TextBox textBox1007;
+        private System.Windows.Forms.TextBox textBox1006;
+        private System.Windows.Forms.TextBox textBox1005;
+        private System.Windows.Forms.TextBox textBox1004;
+        private System.Windows.Forms.TextBox textBox1003;
+        private System.Windows.Forms.TextBox textBox1002;
+        private System.Windows.Forms.TextBox textBox1001;
+        private System.Windows.Forms.TextBox textBox0901;
+        private System.Windows.Forms.TextBox textBox0915;
+        private System.Windows.Forms.TextBox textBox0914;
+        private System.Windows.Forms.TextBox textBox0913;
+        private System.Windows.Forms.TextBox textBox0912;
+        private System.Windows.Forms.TextBox textBox0911;
+        private System.Windows.Forms.TextBox textBox0910;
+        private System.Windows.Forms.TextBox textBox0909;
+        private System.Windows.Forms.TextBox textBox0908;
+        private System.Windows.Forms.TextBox textBox0907;
+        private System.Windows.Forms.TextBox textBox0906;
+        private System.Windows.Forms.TextBox textBox0905;
+        private System.Windows.Forms.TextBox textBox0904;
+        private System.Windows.Forms.TextBox textBox0903;
+        private System.Windows.Forms.TextBox textBox0902;
+        private System.Windows.Forms.TextBox textBox0801;
+        private System.Windows.Forms.TextBox textBox0815;
+        private System.Windows.Forms.TextBox textBox0814;
+        private System.Windows.Forms.TextBox textBox0813;
+        private System.Windows.Forms.TextBox textBox0812;
+        private System.Windows.Forms.TextBox textBox0811;
+        private System.Windows.Forms.TextBox textBox0810;
+        private System.Windows.Forms.TextBox textBox0809;
+        private System.Windows.Forms.TextBox textBox0808;
+        private System.Windows.Forms.TextBox textBox0807;
+        private System.Windows.Forms.TextBox textBox0806;
+        private System.Windows.Forms.TextBox textBox0805;
+        private System.Windows.Forms.TextBox textBox0804;
+        private System.Windows.Forms.TextBox textBox0803;
+        private System.Windows.Forms.TextBox textBox0802;
+        private System.Windows.Forms.TextBox textBox0701;
+        private System.Windows.Forms.TextBox textBox0715;
+        private System.Windows.Forms.TextBox textBox0714;
+        private System.Windows.Forms.TextBox textBox0713;
+        private System.Windows.Forms.TextBox textBox0712;
+        private System.Windows.Forms.TextBox textBox0711;
+        private System.Windows.Forms.TextBox textBox0710;
+        private System.Windows.Forms.TextBox textBox0709;
+        private System.Windows.Forms.TextBox textBox0708;
+        private System.Windows.Forms.TextBox textBox0707;
+        private System.Windows.Forms.TextBox textBox0706;
+        private System.Windows.Forms.TextBox textBox0705;
+        private System.Windows.Forms.TextBox textBox0704;
+        private System.Windows.Forms.TextBox textBox0703;
+        private System.Windows.Forms.TextBox textBox0702;
+        private System.Windows.Forms.TextBox textBox0601;
+        private System.Windows.Forms.TextBox textBox0615;
+        private System.Windows.Forms.TextBox textBox0614;
+        private System.Windows.Forms.TextBox textBox0613;
+        private System.Windows.Forms.TextBox textBox0612;
+        private System.Windows.Forms.TextBox textBox0611;
+        private System.Windows.Forms.TextBox textBox0610;
+        private System.Windows.Forms.TextBox textBox0609;
+        private System.Windows.Forms.TextBox textBox0608;
+        private System.Windows.Forms.TextBox textBox0607;
+        private System.Windows.Forms.TextBox textBox0606;
+        private System.Windows.Forms.TextBox textBox0605;
+        private System.Windows.Forms.TextBox textBox0604;
+        private System.Windows.Forms.TextBox textBox0603;
+        private System.Windows.Forms.TextBox textBox0602;
+        private System.Windows.Forms.TextBox textBox0501;
+        private System.Windows.Forms.TextBox textBox0515;
+        private System.Windows.Forms.TextBox textBox0514;
+        private System.Windows.Forms.TextBox textBox0513;
+        private System.Windows.Forms.TextBox textBox0512;
+        private System.Windows.Forms.TextBox textBox0511;
+        private System.Windows.Forms.TextBox textBox0510;
+        private System.Windows.Forms.TextBox textBox0509;
+        private System.Windows.Forms.TextBox textBox0508;
+        private System.Windows.Forms.TextBox textBox0507;
+        private System.Windows.Forms.TextBox textBox0506;
+        private System.Windows.Forms.TextBox textBox0505;
+        private System.Windows.Forms.TextBox textBox0504;
+        private System.Windows.Forms.TextBox textBox0503;
+        private System.Windows.Forms.TextBox textBox0502;
+        private System.Windows.Forms.TextBox textBox0401;
+        private System.Windows.Forms.TextBox textBox0415;
+        private System.Windows.Forms.TextBox textBox0414;
+        private System.Windows.Forms.TextBox textBox0413;
+        private System.Windows.Forms.TextBox textBox0412;
+        private System.Windows.Forms.TextBox textBox0411;
+        private System.Windows.Forms.TextBox textBox0410;
+        private System.Windows.Forms.TextBox textBox0409;
+        private System.Windows.Forms.TextBox textBox0408;
+        private System.Windows.Forms.TextBox textBox0407;
+        private System.Windows.Forms.TextBox textBox0406;
+        private System.Windows.Forms.TextBox textBox0405;
+        private System.Windows.Forms.TextBox textBox0404;
+        private System.Windows.Forms.TextBox textBox0403;
+        private System.Windows.Forms.TextBox textBox0402;
+        private System.Windows.Forms.TextBox textBox0315;
+        private System.Windows.Forms.TextBox textBox0314;
+        private System.Windows.Forms.TextBox textBox0313;
+        private System.Windows.Forms.TextBox textBox0312;
+        private System.Windows.Forms.TextBox textBox0311;
+        private System.Windows.Forms.TextBox textBox0310;
+        private System.Windows.Forms.TextBox textBox0309;
+        private System.Windows.Forms.TextBox textBox0308;
+        private System.Windows.Forms.TextBox textBox0307;
+        private System.Windows.Forms.TextBox textBox0306;
+        private System.Windows.Forms.TextBox textBox0305;
+        private System.Windows.Forms.TextBox textBox0304;
+        private System.Windows.Forms.TextBox textBox0303;
+        private System.Windows.Forms.TextBox textBox0302;
+        private System.Windows.Forms.TextBox textBox0301;
+        private System.Windows.Forms.TextBox textBox0201;
+        private System.Windows.Forms.TextBox textBox0215;
+        private System.Windows.Forms.TextBox textBox0214;
+        private System.Windows.Forms.TextBox textBox0213;
+        private System.Windows.Forms.TextBox textBox0212;
+        private System.Windows.Forms.TextBox textBox0211;
+        private System.Windows.Forms.TextBox textBox0210;
+        private System.Windows.Forms.TextBox textBox0209;
+        private System.Windows.Forms.TextBox textBox0208;
+        private System.Windows.Forms.TextBox textBox0207;
+        private System.Windows.Forms.TextBox textBox0206;
+        private System.Windows.Forms.TextBox textBox0205;
+        private System.Windows.Forms.TextBox textBox0204;
+        private System.Windows.Forms.TextBox textBox0203;
+        private System.Windows.Forms.TextBox textBox0202;
+        private System.Windows.Forms.TextBox textBox0115;
+        private System.Windows.Forms.TextBox textBox0114;
+        private System.Windows.Forms.TextBox textBox0113;
+        private System.Windows.Forms.TextBox textBox0112;
+        private System.Windows.Forms.TextBox textBox0111;
+        private System.Windows.Forms.TextBox textBox0110;
+        private System.Windows.Forms.TextBox textBox0109;
+        private System.Windows.Forms.TextBox textBox0108;
+        private System.Windows.Forms.TextBox textBox0107;
+        private System.Windows.Forms.TextBox textBox0106;
+        private System.Windows.Forms.TextBox textBox0105;
+        private System.Windows.Forms.TextBox textBox0104;
+        private System.Windows.Forms.TextBox textBox0103;
+        private System.Windows.Forms.TextBox textBox0102;
+        private System.Windows.Forms.TextBox textBox0101;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Button button12;
+        private System.Windows.Forms.Label trafficlabel;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.ComboBox Arduino_comboBox1;
+        private System.Windows.Forms.Label UploadCounterLabel;
+        private System.Windows.Forms.CheckBox UploadCheckBox1;
+        private System.Windows.Forms.Button InvReadUIDBut;
+        private System.Windows.Forms.Button buttonWriteTest;
+        private System.Windows.Forms.TextBox EventName;
+        private System.Windows.Forms.TextBox BoardDif;
+        private System.Windows.Forms.TextBox BoardTextBoxLetters;
+        private System.Windows.Forms.TextBox ScoreBoxN;
+        private System.Windows.Forms.Button button11;
+        private System.Windows.Forms.TextBox LetterstextBox;
+        private System.Windows.Forms.TextBox TextBoxOutput;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.TextBox RackSouthTextBox;
+        private System.Windows.Forms.Button button9;
+        private System.Windows.Forms.TextBox Racknorthtextbox1;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.TextBox boardtextbox;
+        private System.Windows.Forms.Button button8;
+        private System.Windows.Forms.Button buttonBitwise_ID;
+        private System.Windows.Forms.Button button7;
+        private System.Windows.Forms.Button PPPtoArduinobut1;
+        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Button BUTTON_ONOFF;
+        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Button Connectbutton2;
+        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Button TxOnButton;
+        private System.Windows.Forms.ComboBox comboBox1;
+        private System.Windows.Forms.Button TxOffButton;
+        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button ReadACbutton;
+        private System.Windows.Forms.Button Button10;
+        private System.Windows.Forms.Button buttonInv1Slot;
+        private System.Windows.Forms.Button buttonReadBlock;
     }
 }

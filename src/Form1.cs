@@ -1,9 +1,105 @@
+using System;
+using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace WindowsFormsApplication1
 {
     public partial class Form1 : Form
     {
+        private SerialPort arduinoPort;
+        private int bytesSent;
+        private int bytesReceived;
+
+        public Form1()
+        {
+            InitializeComponent();
+            Arduino_comboBox1.Items.AddRange(SerialPort.GetPortNames());
+        }
+
+        private void Arduino_comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (arduinoPort != null)
+                arduinoPort.Close();
+            arduinoPort = null;
+            try
+            {
+                SerialPort port = new SerialPort((string)Arduino_comboBox1.SelectedItem);
+                port.ReadTimeout = 300;
+                port.Open();
+                arduinoPort = port;
+            }
+            catch (Exception ex)
+            {
+                TextBoxOutput.AppendText(ex.Message + Environment.NewLine);
+            }
+        }
+
+        /// <summary>
+        /// Sends one command byte to the Arduino and shows its answer, line by line,
+        /// until it has been silent for the port's ReadTimeout.
+        /// </summary>
+        private void SendCommand(byte command)
+        {
+            if (arduinoPort == null)
+            {
+                TextBoxOutput.AppendText("No port open: choose the Arduino's port first." + Environment.NewLine);
+                return;
+            }
+            arduinoPort.Write(new byte[] { command }, 0, 1);
+            bytesSent++;
+            try
+            {
+                while (true)
+                {
+                    string line = arduinoPort.ReadLine();
+                    bytesReceived += arduinoPort.Encoding.GetByteCount(line + arduinoPort.NewLine);
+                    TextBoxOutput.AppendText(line.TrimEnd('\r') + Environment.NewLine);
+                }
+            }
+            catch (TimeoutException)
+            {
+            }
+            trafficlabel.Text = "sent " + bytesSent + " bytes, received " + bytesReceived + " bytes";
+        }
+
+        private void button12_Click_1(object sender, EventArgs e)
+        {
+            SendCommand(0x30);
+        }
+
+        private void button12_Click(object sender, EventArgs e)
+        {
+            SendCommand(0x31);
+        }
+
+        private void buttonWriteTest_Click(object sender, EventArgs e)
+        {
+            SendCommand(0x32);
+        }
+
+        private void button11_Click(object sender, EventArgs e)
+        {
+            SendCommand(0x33);
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (arduinoPort != null)
+                arduinoPort.Close();
+        }
+
+        private void tabPage2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void textBox1_TextChanged_1(object sender, EventArgs e)
+        {
+        }
+
         /// <summary>
         /// Cells sit on a 40-pixel pitch equal to their size, so they touch: 85+14*40=645.
         /// </summary>
