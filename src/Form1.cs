@@ -30,7 +30,7 @@ namespace WindowsFormsApplication1
             }
             catch (Exception ex)
             {
-                TextBoxOutput.AppendText(ex.Message + Environment.NewLine);
+                TextBoxOutput.AppendText(Arduino_comboBox1.SelectedItem + ": " + ex.Message + Environment.NewLine);
             }
         }
 
