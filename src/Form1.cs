@@ -45,7 +45,15 @@ namespace WindowsFormsApplication1
                 TextBoxOutput.AppendText("No port open: choose the Arduino's port first." + Environment.NewLine);
                 return;
             }
-            arduinoPort.Write(new byte[] { command }, 0, 1);
+            try
+            {
+                arduinoPort.Write(new byte[] { command }, 0, 1);
+            }
+            catch (Exception ex)
+            {
+                TextBoxOutput.AppendText(arduinoPort.PortName + ": " + ex.Message + Environment.NewLine);
+                return;
+            }
             bytesSent++;
             try
             {

@@ -86,6 +86,8 @@ public class ArduinoTests : IDisposable
         ChoosePort(path);
         Assert.Equal(new[] { "04A1B2C3", "04D5E6F7" }, Click("button12"));
         Assert.Equal("sent 1 bytes, received 20 bytes", Find<Label>("trafficlabel").Text);
+        StopArduino(); // the Arduino is unplugged
+        Assert.StartsWith(path + ": ", Assert.Single(Click("button12")));
     }
 
     [Fact]
