@@ -655,7 +655,7 @@ private void InitializeComponentPart4()
     button12.TabIndex = 258;
     button12.Text = "Inventory 0x30";
     button12.UseVisualStyleBackColor = true;
-    button12.Click += new System.EventHandler(button12_Click_1);
+    button12.Click += new System.EventHandler(button12_Click);
     // 
     // trafficlabel
     // 
@@ -701,7 +701,7 @@ private void InitializeComponentPart4()
     UploadCounterLabel.Size = new System.Drawing.Size(75, 13);
     UploadCounterLabel.TabIndex = 253;
     UploadCounterLabel.Text = "uploadcounter";
-    UploadCounterLabel.Click += new System.EventHandler(label1_Click);
+    UploadCounterLabel.Click += new System.EventHandler(UploadCounterLabel_Click);
     // 
     // UploadCheckBox1
     // 
@@ -721,7 +721,7 @@ private void InitializeComponentPart4()
     InvReadUIDBut.TabIndex = 251;
     InvReadUIDBut.Text = "InvReadUID";
     InvReadUIDBut.UseVisualStyleBackColor = true;
-    InvReadUIDBut.Click += new System.EventHandler(button12_Click);
+    InvReadUIDBut.Click += new System.EventHandler(InvReadUIDBut_Click);
     // 
     // buttonWriteTest
     // 
@@ -742,7 +742,7 @@ private void InitializeComponentPart4()
     EventName.Size = new System.Drawing.Size(657, 31);
     EventName.TabIndex = 249;
     EventName.Text = "Event name";
-    EventName.TextChanged += new System.EventHandler(textBox1_TextChanged_1);
+    EventName.TextChanged += new System.EventHandler(EventName_TextChanged);
     // 
     // BoardDif
     // 

@@ -70,12 +70,12 @@ namespace WindowsFormsApplication1
             trafficlabel.Text = "sent " + bytesSent + " bytes, received " + bytesReceived + " bytes";
         }
 
-        private void button12_Click_1(object sender, EventArgs e)
+        private void button12_Click(object sender, EventArgs e)
         {
             SendCommand(0x30);
         }
 
-        private void button12_Click(object sender, EventArgs e)
+        private void InvReadUIDBut_Click(object sender, EventArgs e)
         {
             SendCommand(0x31);
         }
@@ -100,11 +100,11 @@ namespace WindowsFormsApplication1
         {
         }
 
-        private void label1_Click(object sender, EventArgs e)
+        private void UploadCounterLabel_Click(object sender, EventArgs e)
         {
         }
 
-        private void textBox1_TextChanged_1(object sender, EventArgs e)
+        private void EventName_TextChanged(object sender, EventArgs e)
         {
         }
 
